@@ -1,0 +1,6 @@
+namespace Automation_Gems
+{
+    public class String_Manipulation : System.Activities.Activity
+    {
+    }
+}

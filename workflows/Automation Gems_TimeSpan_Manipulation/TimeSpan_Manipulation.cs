@@ -1,0 +1,6 @@
+namespace Automation_Gems
+{
+    public class TimeSpan_Manipulation : System.Activities.Activity
+    {
+    }
+}
